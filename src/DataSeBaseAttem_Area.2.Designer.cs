@@ -8,7 +8,699 @@ namespace MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_baseTrans_TypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnRowID;
+            
+            private global::System.Data.DataColumn columnTrans_Style;
+            
+            private global::System.Data.DataColumn columnTrans_Model;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_baseTrans_TypeDataTable() {
+                this.TableName = "T_baseTrans_Type";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_baseTrans_TypeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_baseTrans_TypeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowIDColumn {
+                get {
+                    return this.columnRowID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Trans_StyleColumn {
+                get {
+                    return this.columnTrans_Style;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Trans_ModelColumn {
+                get {
+                    return this.columnTrans_Model;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_baseTrans_TypeRow this[int index] {
+                get {
+                    return ((T_baseTrans_TypeRow)(this.Rows[index]));
+                }
+            }
+            
+            public event T_baseTrans_TypeRowChangeEventHandler T_baseTrans_TypeRowChanging;
+            
+            public event T_baseTrans_TypeRowChangeEventHandler T_baseTrans_TypeRowChanged;
+            
+            public event T_baseTrans_TypeRowChangeEventHandler T_baseTrans_TypeRowDeleting;
+            
+            public event T_baseTrans_TypeRowChangeEventHandler T_baseTrans_TypeRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_baseTrans_TypeRow(T_baseTrans_TypeRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_baseTrans_TypeRow AddT_baseTrans_TypeRow(string Trans_Style, string Trans_Model) {
+                T_baseTrans_TypeRow rowT_baseTrans_TypeRow = ((T_baseTrans_TypeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        Trans_Style,
+                        Trans_Model};
+                rowT_baseTrans_TypeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_baseTrans_TypeRow);
+                return rowT_baseTrans_TypeRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_baseTrans_TypeRow FindByRowID(decimal RowID) {
+                return ((T_baseTrans_TypeRow)(this.Rows.Find(new object[] {
+                            RowID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_baseTrans_TypeDataTable cln = ((T_baseTrans_TypeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_baseTrans_TypeDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRowID = base.Columns["RowID"];
+                this.columnTrans_Style = base.Columns["Trans_Style"];
+                this.columnTrans_Model = base.Columns["Trans_Model"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRowID = new global::System.Data.DataColumn("RowID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRowID);
+                this.columnTrans_Style = new global::System.Data.DataColumn("Trans_Style", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrans_Style);
+                this.columnTrans_Model = new global::System.Data.DataColumn("Trans_Model", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrans_Model);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnRowID}, true));
+                this.columnRowID.AutoIncrement = true;
+                this.columnRowID.AllowDBNull = false;
+                this.columnRowID.ReadOnly = true;
+                this.columnRowID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_baseTrans_TypeRow NewT_baseTrans_TypeRow() {
+                return ((T_baseTrans_TypeRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new T_baseTrans_TypeRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(T_baseTrans_TypeRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.T_baseTrans_TypeRowChanged != null)) {
+                    this.T_baseTrans_TypeRowChanged(this, new T_baseTrans_TypeRowChangeEvent(((T_baseTrans_TypeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.T_baseTrans_TypeRowChanging != null)) {
+                    this.T_baseTrans_TypeRowChanging(this, new T_baseTrans_TypeRowChangeEvent(((T_baseTrans_TypeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.T_baseTrans_TypeRowDeleted != null)) {
+                    this.T_baseTrans_TypeRowDeleted(this, new T_baseTrans_TypeRowChangeEvent(((T_baseTrans_TypeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.T_baseTrans_TypeRowDeleting != null)) {
+                    this.T_baseTrans_TypeRowDeleting(this, new T_baseTrans_TypeRowChangeEvent(((T_baseTrans_TypeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveT_baseTrans_TypeRow(T_baseTrans_TypeRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSeBaseAttem_Area ds = new DataSeBaseAttem_Area();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T_baseTrans_TypeDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_transVehicle_InfoDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnRowID;
+            
+            private global::System.Data.DataColumn columnTransport_Company_Code;
+            
+            private global::System.Data.DataColumn columnLandmass_Mark;
+            
+            private global::System.Data.DataColumn columnHongKong_Mark;
+            
+            private global::System.Data.DataColumn columnVehicle_Model;
+            
+            private global::System.Data.DataColumn columnVehicle_Kind;
+            
+            private global::System.Data.DataColumn columnVehicle_Manage_Type;
+            
+            private global::System.Data.DataColumn columnVehicle_State;
+            
+            private global::System.Data.DataColumn columnPurchase_Date;
+            
+            private global::System.Data.DataColumn columnPrepare_Code;
+            
+            private global::System.Data.DataColumn columnOil_Card_Code;
+            
+            private global::System.Data.DataColumn columnCIQ_Code;
+            
+            private global::System.Data.DataColumn columnICCard_Code;
+            
+            private global::System.Data.DataColumn columnChassis_Code;
+            
+            private global::System.Data.DataColumn columnTrailer_Mark;
+            
+            private global::System.Data.DataColumn columnFactory_Mark;
+            
+            private global::System.Data.DataColumn columnVehicle_Tonnage;
+            
+            private global::System.Data.DataColumn columnCarry_Weight;
+            
+            private global::System.Data.DataColumn columnBarcode_Code;
+            
+            private global::System.Data.DataColumn columnElectron_Sign_Code;
+            
+            private global::System.Data.DataColumn columnVehicle_Color;
+            
+            private global::System.Data.DataColumn columnVehicle_Door_Hight;
+            
+            private global::System.Data.DataColumn columnVehicle_Length;
+            
+            private global::System.Data.DataColumn columnVehicle_Width;
+            
+            private global::System.Data.DataColumn columnVehicle_High;
+            
+            private global::System.Data.DataColumn columnVehicle_Weight;
+            
+            private global::System.Data.DataColumn columnContainer_Code;
+            
+            private global::System.Data.DataColumn columnEngine_Code;
+            
+            private global::System.Data.DataColumn columnRemark;
+            
+            private global::System.Data.DataColumn columnOperation_Company_Code;
+            
+            private global::System.Data.DataColumn columnSys_Company_Code;
+            
+            private global::System.Data.DataColumn columnRecorder;
+            
+            private global::System.Data.DataColumn columnRecordDate;
+            
+            private global::System.Data.DataColumn columnModifier;
+            
+            private global::System.Data.DataColumn columnModifyDate;
+            
+            private global::System.Data.DataColumn columnInside_Length;
+            
+            private global::System.Data.DataColumn columnInside_Width;
+            
+            private global::System.Data.DataColumn columnInside_High;
+            
+            private global::System.Data.DataColumn columnContainer_Weight;
+            
+            private global::System.Data.DataColumn columnSystemState;
+            
+            private global::System.Data.DataColumn columnBusynessScalarQuantit;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_transVehicle_InfoDataTable() {
+                this.TableName = "T_transVehicle_Info";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_transVehicle_InfoDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_transVehicle_InfoDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowIDColumn {
+                get {
+                    return this.columnRowID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Transport_Company_CodeColumn {
+                get {
+                    return this.columnTransport_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Landmass_MarkColumn {
+                get {
+                    return this.columnLandmass_Mark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HongKong_MarkColumn {
+                get {
+                    return this.columnHongKong_Mark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Vehicle_ModelColumn {
+                get {
+                    return this.columnVehicle_Model;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Vehicle_KindColumn {
+                get {
+                    return this.columnVehicle_Kind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Vehicle_Manage_TypeColumn {
+                get {
+                    return this.columnVehicle_Manage_Type;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Vehicle_StateColumn {
+                get {
+                    return this.columnVehicle_State;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Purchase_DateColumn {
+                get {
+                    return this.columnPurchase_Date;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Prepare_CodeColumn {
+                get {
+                    return this.columnPrepare_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Oil_Card_CodeColumn {
+                get {
+                    return this.columnOil_Card_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQ_CodeColumn {
+                get {
+                    return this.columnCIQ_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICCard_CodeColumn {
+                get {
+                    return this.columnICCard_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Chassis_CodeColumn {
+                get {
+                    return this.columnChassis_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Trailer_MarkColumn {
+                get {
+                    return this.columnTrailer_Mark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Factory_MarkColumn {
+                get {
+                    return this.columnFactory_Mark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Vehicle_TonnageColumn {
+                get {
+                    return this.columnVehicle_Tonnage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Carry_WeightColumn {
+                get {
+                    return this.columnCarry_Weight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Barcode_CodeColumn {
+                get {
+                    return this.columnBarcode_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Electron_Sign_CodeColumn {
+                get {
+                    return this.columnElectron_Sign_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Vehicle_ColorColumn {
+                get {
+                    return this.columnVehicle_Color;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Vehicle_Door_HightColumn {
+                get {
+                    return this.columnVehicle_Door_Hight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Vehicle_LengthColumn {
+                get {
+                    return this.columnVehicle_Length;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Vehicle_WidthColumn {
+                get {
+                    return this.columnVehicle_Width;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Vehicle_HighColumn {
+                get {
+                    return this.columnVehicle_High;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Vehicle_WeightColumn {
+                get {
+                    return this.columnVehicle_Weight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Container_CodeColumn {
+                get {
+                    return this.columnContainer_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Engine_CodeColumn {
+                get {
+                    return this.columnEngine_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Operation_Company_CodeColumn {
+                get {
+                    return this.columnOperation_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sys_Company_CodeColumn {
+                get {
+                    return this.columnSys_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecorderColumn {
+                get {
+                    return this.columnRecorder;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordDateColumn {
+                get {
+                    return this.columnRecordDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifierColumn {
+                get {
+                    return this.columnModifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifyDateColumn {
+                get {
+                    return this.columnModifyDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Inside_LengthColumn {
+                get {
+                    return this.columnInside_Length;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Inside_WidthColumn {
+                get {
+                    return this.columnInside_Width;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Inside_HighColumn {
+                get {
+                    return this.columnInside_High;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Container_WeightColumn {
+                get {
+                    return this.columnContainer_Weight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SystemStateColumn {
+                get {
+                    return this.columnSystemState;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BusynessScalarQuantitColumn {
+                get {
+                    return this.columnBusynessScalarQuantit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_transVehicle_InfoRow this[int index] {
+                get {
+                    return ((T_transVehicle_InfoRow)(this.Rows[index]));
+                }
+            }
+            
+            public event T_transVehicle_InfoRowChangeEventHandler T_transVehicle_InfoRowChanging;
+            
+            public event T_transVehicle_InfoRowChangeEventHandler T_transVehicle_InfoRowChanged;
+            
+            public event T_transVehicle_InfoRowChangeEventHandler T_transVehicle_InfoRowDeleting;
+            
+            public event T_transVehicle_InfoRowChangeEventHandler T_transVehicle_InfoRowDeleted;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddT_transVehicle_InfoRow(T_transVehicle_InfoRow row) {
                 this.Rows.Add(row);
@@ -527,6 +1219,68 @@ namespace MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveT_transVehicle_KindRow(T_transVehicle_KindRow row) {
                 this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSeBaseAttem_Area ds = new DataSeBaseAttem_Area();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T_transVehicle_KindDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }

@@ -10,8 +10,531 @@ namespace MODEL {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_baseAttem_AreaRow : global::System.Data.DataRow {
+            
+            private T_baseAttem_AreaDataTable tableT_baseAttem_Area;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_baseAttem_AreaRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_baseAttem_Area = ((T_baseAttem_AreaDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RowID {
+                get {
+                    return ((decimal)(this[this.tableT_baseAttem_Area.RowIDColumn]));
+                }
+                set {
+                    this[this.tableT_baseAttem_Area.RowIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Area_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_baseAttem_Area.Area_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_baseAttem_Area”中列“Area_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_baseAttem_Area.Area_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsArea_NameNull() {
+                return this.IsNull(this.tableT_baseAttem_Area.Area_NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetArea_NameNull() {
+                this[this.tableT_baseAttem_Area.Area_NameColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
         public partial class T_transCompany_InfoRow : global::System.Data.DataRow {
 
+            private T_transCompany_InfoDataTable tableT_transCompany_Info;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_transCompany_InfoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_transCompany_Info = ((T_transCompany_InfoDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Code {
+                get {
+                    return ((string)(this[this.tableT_transCompany_Info.Company_CodeColumn]));
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Company_CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Company_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Company_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Company_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Name_Eng {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Company_Name_EngColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Company_Name_Eng”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Company_Name_EngColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Short {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Company_ShortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Company_Short”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Company_ShortColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Short_Eng {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Company_Short_EngColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Company_Short_Eng”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Company_Short_EngColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Address {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Company_AddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Company_Address”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Company_AddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Address_Eng {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Company_Address_EngColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Company_Address_Eng”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Company_Address_EngColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Legal_Person {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Legal_PersonColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Legal_Person”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Legal_PersonColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Link_Man {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Link_ManColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Link_Man”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Link_ManColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Business_Enrol {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Business_EnrolColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Business_Enrol”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Business_EnrolColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Bank_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Bank_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Bank_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Bank_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Bank_Name_Eng {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Bank_Name_EngColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Bank_Name_Eng”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Bank_Name_EngColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Bank_Address {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Bank_AddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Bank_Address”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Bank_AddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Bank_Address_Eng {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Bank_Address_EngColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Bank_Address_Eng”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Bank_Address_EngColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Bank_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Bank_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Bank_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Bank_CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Internet {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Company_InternetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Company_Internet”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Company_InternetColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Email {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Company_EmailColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Company_Email”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Company_EmailColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Post_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Post_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Post_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Post_CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Phone {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Company_PhoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Company_Phone”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Company_PhoneColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Fax {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Company_FaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Company_Fax”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Company_FaxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Area {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Company_AreaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Company_Area”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Company_AreaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Area_ID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_transCompany_Info.Area_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Area_ID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Area_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Credit {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Company_CreditColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Company_Credit”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Company_CreditColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string System_State {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.System_StateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“System_State”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.System_StateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Operation_Company_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Operation_Company_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Operation_Company_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Operation_Company_CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sys_Company_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.Sys_Company_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Sys_Company_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.Sys_Company_CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Recorder {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.RecorderColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Recorder”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.RecorderColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime RecordDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableT_transCompany_Info.RecordDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“RecordDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.RecordDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Modifier {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_transCompany_Info.ModifierColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“Modifier”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.ModifierColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime ModifyDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableT_transCompany_Info.ModifyDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_transCompany_Info”中列“ModifyDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_transCompany_Info.ModifyDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompany_NameNull() {
+                return this.IsNull(this.tableT_transCompany_Info.Company_NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompany_NameNull() {
+                this[this.tableT_transCompany_Info.Company_NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompany_Name_EngNull() {
+                return this.IsNull(this.tableT_transCompany_Info.Company_Name_EngColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompany_Name_EngNull() {
+                this[this.tableT_transCompany_Info.Company_Name_EngColumn] = global::System.Convert.DBNull;
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShortNull() {
                 return this.IsNull(this.tableT_transCompany_Info.Company_ShortColumn);

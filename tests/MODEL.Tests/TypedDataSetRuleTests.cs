@@ -10,6 +10,7 @@ namespace MODEL.Tests
     {
         public static TheoryData<Type> DataSetTypes = new TheoryData<Type>
         {
+            typeof(DataSeBaseAttem_Area),
             typeof(DataSetAttemperVehicleMainQuery),
             typeof(DataSetTransReport),
             typeof(DataSettrafficBaseCharge),
