@@ -12,6 +12,7 @@ namespace MODEL.Tests
         {
             typeof(DataSeBaseAttem_Area),
             typeof(DataSetAttemperVehicleMainQuery),
+            typeof(DataSetReceivableAging),
             typeof(DataSetTransReport),
             typeof(DataSettrafficBaseCharge),
             typeof(DataSettrainSum),
