@@ -30,11 +30,11 @@ namespace MODEL.Tests
                 DataRow row = table.Rows[0];
                 foreach (DataColumn column in table.Columns)
                 {
-                    MethodInfo setNull = row.GetType().GetMethod("Set" + column.ColumnName + "Null");
                     if (column.ReadOnly)
                     {
                         continue;
                     }
+                    MethodInfo setNull = row.GetType().GetMethod("Set" + column.ColumnName + "Null");
                     if (setNull == null)
                     {
                         Assert.False(column.AllowDBNull, table.TableName + "." + column.ColumnName + " has no Set...Null");

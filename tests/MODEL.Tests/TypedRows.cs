@@ -13,6 +13,7 @@ namespace MODEL.Tests
     /// </summary>
     internal static class TypedRows
     {
+        /// <summary>The shortest such overload leaves computed columns (TotalCharge) out.</summary>
         public static Dictionary<string, object> Add(DataTable table, int seed)
         {
             MethodInfo add = table.GetType().GetMethods()
