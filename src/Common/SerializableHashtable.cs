@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Reflection;
 using System.Xml;
 using System.Xml.Serialization;
 
@@ -36,10 +37,14 @@ namespace MODEL.Common
 
 				// Write the serialized value with the element name "Value"
 				obj = this[key];
+				// A null value is written as a Value element without a Type
 				writer.WriteStartElement( "Value" );
-				writer.WriteAttributeString( "Type", obj.GetType().FullName );
-				serializer = new XmlSerializer( obj.GetType() );
-				serializer.Serialize( writer, obj );
+				if ( obj != null )
+				{
+					writer.WriteAttributeString( "Type", obj.GetType().FullName );
+					serializer = new XmlSerializer( obj.GetType() );
+					serializer.Serialize( writer, obj );
+				}
 				writer.WriteEndElement();
 
 				writer.WriteEndElement();
@@ -101,6 +106,11 @@ namespace MODEL.Common
 			reader.Read(); // Cursor now on the <Value> element
 
 			ensureExpectedNode( reader, "Value" );
+			if ( reader.GetAttribute( "Type" ) == null )
+			{
+				this.Add( key, null );
+				return;
+			}
 			// Init to a new serializer
 			Type valueType = getTypeFromCurrentNode( reader );
 			serializer = new XmlSerializer( valueType );
@@ -131,7 +141,16 @@ namespace MODEL.Common
 		private Type getTypeFromCurrentNode( XmlReader reader )
 		{
 			string typeName = reader.GetAttribute( "Type" );
-			return ( Type.GetType( typeName ) );
+			Type type = Type.GetType( typeName );
+			// Only the full name is stored, so a type of another library is found among the loaded assemblies
+			foreach ( Assembly assembly in AppDomain.CurrentDomain.GetAssemblies() )
+			{
+				if ( type == null )
+				{
+					type = assembly.GetType( typeName );
+				}
+			}
+			return ( type );
 		}
 
 		#endregion // IXmlSerializable Members

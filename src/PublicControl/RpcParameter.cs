@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Data;
 using System.Runtime.Remoting.Lifetime;
@@ -102,7 +104,7 @@ namespace MODEL.PublicControl
                 {
                     bencrypt = bresult;
                 }                
-                return bresult;
+                return bencrypt;
             }
             catch
             {
@@ -116,14 +118,15 @@ namespace MODEL.PublicControl
                 byte[] bdecode = null;
                 if (IsEncrypt)
                 {
-                    bdecode = Coder.Code(bresult);
+                    bdecode = Coder.Decode(bresult);
                 }
                 else
                 {
                     bdecode = bresult;
                 }
-                MemoryStream memoryStream = new System.IO.MemoryStream(bresult);
+                MemoryStream memoryStream = new System.IO.MemoryStream(bdecode);
                 IFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new RpcBinder();
                 Object dsStream = formatter.Deserialize(memoryStream);
                 DataSet dsData = (DataSet)dsStream;
                 memoryStream.Close();
@@ -162,7 +165,7 @@ namespace MODEL.PublicControl
                 {
                     bencrypt = bresult;
                 }
-                return bresult;
+                return bencrypt;
             }
             catch
             {
@@ -176,14 +179,15 @@ namespace MODEL.PublicControl
                 byte[] bdecode = null;
                 if (IsEncrypt)
                 {
-                    bdecode = Coder.Code(bresult);
+                    bdecode = Coder.Decode(bresult);
                 }
                 else
                 {
                     bdecode = bresult;
                 }
-                MemoryStream memoryStream = new System.IO.MemoryStream(bresult);
+                MemoryStream memoryStream = new System.IO.MemoryStream(bdecode);
                 BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new RpcBinder();
                 Object ParameterStream = formatter.Deserialize(memoryStream);
                 RpcParameter Parameter = (RpcParameter)ParameterStream;
                 memoryStream.Close();
@@ -193,6 +197,26 @@ namespace MODEL.PublicControl
             {
                 return null;
             }
+        }
+    }
+    #endregion
+
+    #region RpcBinder 限定反序列化的类型
+    /// <summary>
+    /// RpcBinder限定BinaryFormatter只创建RpcParameter与DataSet所携带的类型.
+    /// </summary>
+    internal class RpcBinder : SerializationBinder
+    {
+        private static readonly Type[] m_AllowedTypes = { typeof(List<string>), typeof(Version), typeof(ArrayList), typeof(BitArray), typeof(Hashtable) };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type type = Type.GetType(typeName + ", " + assemblyName);
+            if (type != null && (type.Assembly == typeof(RpcParameter).Assembly || type.Assembly == typeof(DataSet).Assembly || Array.IndexOf(m_AllowedTypes, type) >= 0))
+            {
+                return type;
+            }
+            throw new SerializationException("Type " + typeName + " is not allowed.");
         }
     }
     #endregion

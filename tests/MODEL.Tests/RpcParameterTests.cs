@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Text;
 using System.Xml.Serialization;
 using MODEL.PublicControl;
 using Xunit;
@@ -64,6 +65,8 @@ namespace MODEL.Tests
 
             Assert.Null(RpcParameterSerialize.Deserialize(stream.ToArray(), false));
             Assert.Null(RpcParameterSerialize.Deserialize(new byte[] { 1, 2, 3, 4 }, false));
+            byte[] otherParameter = RpcParameterSerialize.Serialize(new RpcParameter("TransportManageService", "GetVehicleTypes", new StringBuilder("LineType = '城市'"), null), false);
+            Assert.Null(RpcParameterSerialize.Deserialize(otherParameter, false));
         }
 
         [Fact]
@@ -93,6 +96,8 @@ namespace MODEL.Tests
             Assert.Equal("香港", carried.Tables["Charge"].Rows[1]["Area"]);
             Assert.Equal(12.5m, carried.Tables["Charge"].Rows[0]["Amount"]);
             Assert.Null(DataSetSerialize.Deserialize(new byte[] { 1, 2, 3, 4 }, false));
+            dataSet.ExtendedProperties["Condition"] = new StringBuilder("Area = '深圳'");
+            Assert.Null(DataSetSerialize.Deserialize(DataSetSerialize.Serialize(dataSet, false), false));
         }
     }
 }

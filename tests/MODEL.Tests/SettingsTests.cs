@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Specialized;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml;
 using MODEL.Common;
@@ -22,15 +24,20 @@ namespace MODEL.Tests
             values.Add("LastLoginUserName", "张三");
             values.Add(7, 13000m);
             values.Add(new DateTime(2026, 12, 18), true);
+            values.Add("LastLoginRemark", null);
+            values.Add("RecentUserNames", new StringCollection { "张三", "李四" });
             return values;
         }
 
         private static void AssertValues(SerializableHashtable values)
         {
-            Assert.Equal(3, values.Count);
+            Assert.Equal(5, values.Count);
             Assert.Equal("张三", values["LastLoginUserName"]);
             Assert.Equal(13000m, values[7]);
             Assert.Equal(true, values[new DateTime(2026, 12, 18)]);
+            Assert.True(values.ContainsKey("LastLoginRemark"));
+            Assert.Null(values["LastLoginRemark"]);
+            Assert.Equal(new[] { "张三", "李四" }, Assert.IsType<StringCollection>(values["RecentUserNames"]).Cast<string>());
         }
 
         [Fact]
