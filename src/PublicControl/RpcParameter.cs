@@ -78,7 +78,7 @@ namespace MODEL.PublicControl
 	}
     #endregion
 
-    #region RpcParameter 定义Rpc的参数类
+    #region DataSetSerialize 定义强类型DataSet的序列化
     /// <summary>
     /// DataSetSerialize定义强类型DataSet的序列化.
     /// </summary>
@@ -124,11 +124,10 @@ namespace MODEL.PublicControl
                 {
                     bdecode = bresult;
                 }
-                MemoryStream memoryStream = new System.IO.MemoryStream(bdecode);
+                MemoryStream memoryStream = new MemoryStream(bdecode);
                 IFormatter formatter = new BinaryFormatter();
                 formatter.Binder = new RpcBinder();
-                Object dsStream = formatter.Deserialize(memoryStream);
-                DataSet dsData = (DataSet)dsStream;
+                DataSet dsData = (DataSet)formatter.Deserialize(memoryStream);
                 memoryStream.Close();
                 return dsData;
             }
@@ -140,9 +139,9 @@ namespace MODEL.PublicControl
     }
     #endregion
 
-    #region RpcParameter 定义Rpc的参数类
+    #region RpcParameterSerialize 定义强类型Parameter的序列化
     /// <summary>
-    /// ParameterSerialize定义强类型Parameter的序列化.
+    /// RpcParameterSerialize定义强类型Parameter的序列化.
     /// </summary>
     public class RpcParameterSerialize
     {
@@ -185,11 +184,10 @@ namespace MODEL.PublicControl
                 {
                     bdecode = bresult;
                 }
-                MemoryStream memoryStream = new System.IO.MemoryStream(bdecode);
+                MemoryStream memoryStream = new MemoryStream(bdecode);
                 BinaryFormatter formatter = new BinaryFormatter();
                 formatter.Binder = new RpcBinder();
-                Object ParameterStream = formatter.Deserialize(memoryStream);
-                RpcParameter Parameter = (RpcParameter)ParameterStream;
+                RpcParameter Parameter = (RpcParameter)formatter.Deserialize(memoryStream);
                 memoryStream.Close();
                 return Parameter;
             }
@@ -221,7 +219,7 @@ namespace MODEL.PublicControl
     }
     #endregion
 
-    #region RpcParameter 定义Rpc的参数类
+    #region Coder 定义加密与解密编码
     /// <summary>
     /// Coder定义加密与解密编码.
     /// </summary>
@@ -229,15 +227,11 @@ namespace MODEL.PublicControl
     {
         public static byte[] Code(byte[] data)
         {
-            byte[] result = null;
-            result = data;
-            return result;
+            return data;
         }
         public static byte[] Decode(byte[] data)
         {
-            byte[] result = null;
-            result = data;
-            return result;
+            return data;
         }
     }
     #endregion
